@@ -939,8 +939,8 @@ namespace CALCULATOR
 		
 		private void btnSqrt_Click(System.Object sender, System.EventArgs e)
 		{
-			txtIO.Text = Conversions.ToString(Conversions.ToDouble(txtIO.Text) * Conversions.ToDouble(txtIO.Text));
-			lblStatus.Text = "Square of the given number";
+			txtIO.Text = Conversions.ToString(System.Math.Sqrt(Conversions.ToDouble(txtIO.Text)));
+			lblStatus.Text = "Square root of the given number";
 		}
 		
 		private void btnInv_Click(System.Object sender, System.EventArgs e)
@@ -1028,7 +1028,7 @@ namespace CALCULATOR
 				}
 				else
 				{
-					txtIO.Text = Conversions.ToString(checked(System.Convert.ToInt64(System.Math.Round(First_Val)) / Conversions.ToLong(txtIO.Text) * 100L));
+					txtIO.Text = Conversions.ToString(First_Val / Conversions.ToDouble(txtIO.Text) * 100);
 				}
 			}
 		}
