@@ -860,6 +860,7 @@ namespace CALCULATOR
 		{
 			txtIO.Text = "0";
 			First_Val = 0;
+			Symbol_Val = "";
 			lblStatus.Text = "Please enter the first number";
 		}
 		
@@ -920,14 +921,21 @@ namespace CALCULATOR
 		
 		private void btnDot_Click(System.Object sender, System.EventArgs e)
 		{
-			txtIO.Text = txtIO.Text + ".";
+			if (!txtIO.Text.Contains("."))
+			{
+				txtIO.Text = txtIO.Text + ".";
+			}
 		}
 		
 		private void btnBackspace_Click(System.Object sender, System.EventArgs e)
 		{
-			if (txtIO.Text.Length > 0)
+			if (txtIO.Text.Length > 1)
 			{
 				txtIO.Text = txtIO.Text.Substring(0, txtIO.Text.Length - 1);
+			}
+			else
+			{
+				txtIO.Text = "0";
 			}
 		}
 		

@@ -64,15 +64,17 @@ namespace Calculator.Tests
 		{
 			Press(form.btn1, form.btn2, form.btn3, form.btn4, form.btn5, form.btn6, form.btn7, form.btn8, form.btn9, form.btn0, form.btn00, form.btnDot);
 			Assert.Equal("0123456789000.", form.txtIO.Text);
+			Press(form.btnDot, form.btn5);
+			Assert.Equal("0123456789000.5", form.txtIO.Text);
 		}
 
 		[Fact]
-		public void BackspaceRemovesLastCharacterAndStopsAtEmpty()
+		public void BackspaceRemovesLastCharacterAndStopsAtZero()
 		{
 			Press(form.btn1, form.btn2, form.btnBackspace);
 			Assert.Equal("01", form.txtIO.Text);
 			Press(form.btnBackspace, form.btnBackspace, form.btnBackspace);
-			Assert.Equal("", form.txtIO.Text);
+			Assert.Equal("0", form.txtIO.Text);
 		}
 
 		[Fact]
@@ -86,13 +88,13 @@ namespace Calculator.Tests
 		}
 
 		[Fact]
-		public void ClearResetsDisplayAndFirstNumber()
+		public void ClearResetsDisplayFirstNumberAndOperator()
 		{
 			Press(form.btn5, form.btnPlus, form.btn3, form.btnClear);
 			Assert.Equal("0", form.txtIO.Text);
 			Assert.Equal("Please enter the first number", form.lblStatus.Text);
 			Press(form.btn4, form.btnEnter);
-			Assert.Equal("4", form.txtIO.Text);
+			Assert.Equal("04", form.txtIO.Text);
 		}
 
 		[Fact]
